@@ -60,7 +60,7 @@ namespace blame_messages
       // Setting true while unset stores the current getter value, which is 0, so the field becomes
       // present and is written as 0. Setting false makes it absent again. Setting the state it
       // already has changes nothing.
-      set { if(value != (_gain_gold == null)) _gain_gold = value ? this.gain_gold : (double?)null; }
+      set { if(value == (_gain_gold == null)) _gain_gold = value ? this.gain_gold : (double?)null; }
     }
     /// <summary>
     /// protobuf-net calls this to decide whether to write field 4. Only present values go on the
@@ -81,7 +81,7 @@ namespace blame_messages
     public bool total_goldSpecified
     {
       get { return _total_gold != null; }
-      set { if(value != (_total_gold == null)) _total_gold = value ? this.total_gold : (double?)null; }
+      set { if(value == (_total_gold == null)) _total_gold = value ? this.total_gold : (double?)null; }
     }
     private bool ShouldSerializetotal_gold() { return total_goldSpecified; }
     private void Resettotal_gold() { total_goldSpecified = false; }
@@ -210,7 +210,7 @@ namespace blame_messages
       get { return _item_uid != null; }
       // This follows the same rule as the other optional fields: true stores the current value,
       // and false makes the field absent.
-      set { if(value != (_item_uid == null)) _item_uid = value ? this.item_uid : (long?)null; }
+      set { if(value == (_item_uid == null)) _item_uid = value ? this.item_uid : (long?)null; }
     }
     private bool ShouldSerializeitem_uid() { return item_uidSpecified; }
     private void Resetitem_uid() { item_uidSpecified = false; }
@@ -262,7 +262,7 @@ namespace blame_messages
     public bool item_uidSpecified
     {
       get { return _item_uid != null; }
-      set { if(value != (_item_uid == null)) _item_uid = value ? this.item_uid : (long?)null; }
+      set { if(value == (_item_uid == null)) _item_uid = value ? this.item_uid : (long?)null; }
     }
     private bool ShouldSerializeitem_uid() { return item_uidSpecified; }
     private void Resetitem_uid() { item_uidSpecified = false; }
@@ -341,7 +341,7 @@ namespace blame_messages
     public bool remain_goldSpecified
     {
       get { return _remain_gold != null; }
-      set { if(value != (_remain_gold == null)) _remain_gold = value ? this.remain_gold : (double?)null; }
+      set { if(value == (_remain_gold == null)) _remain_gold = value ? this.remain_gold : (double?)null; }
     }
     private bool ShouldSerializeremain_gold() { return remain_goldSpecified; }
     private void Resetremain_gold() { remain_goldSpecified = false; }
@@ -511,7 +511,7 @@ namespace blame_messages
     public bool is_successSpecified
     {
       get { return _is_success != null; }
-      set { if(value != (_is_success == null)) _is_success = value ? this.is_success : (bool?)null; }
+      set { if(value == (_is_success == null)) _is_success = value ? this.is_success : (bool?)null; }
     }
     private bool ShouldSerializeis_success() { return is_successSpecified; }
     private void Resetis_success() { is_successSpecified = false; }
@@ -557,7 +557,7 @@ namespace blame_messages
     public bool total_goldSpecified
     {
       get { return _total_gold != null; }
-      set { if(value != (_total_gold == null)) _total_gold = value ? this.total_gold : (double?)null; }
+      set { if(value == (_total_gold == null)) _total_gold = value ? this.total_gold : (double?)null; }
     }
     private bool ShouldSerializetotal_gold() { return total_goldSpecified; }
     private void Resettotal_gold() { total_goldSpecified = false; }
