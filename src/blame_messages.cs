@@ -15,9 +15,9 @@ namespace blame_messages
     
     private long _item_index;
     /// <summary>
-    /// IsRequired makes the writer emit this field even when it holds 0, and makes a reader reject
-    /// a message that lacks it. TwosComplement is a plain varint, so any negative value takes ten
-    /// bytes.
+    /// IsRequired makes the writer emit this field even when it holds 0; a reader does not check
+    /// for it, and a message that lacks it reads as 0. TwosComplement is a plain varint, so any
+    /// negative value takes ten bytes.
     /// </summary>
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"item_index", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long item_index
@@ -125,7 +125,7 @@ namespace blame_messages
   
   /// <summary>
   /// Request that sends a reward mail to one character. All five fields are required, so each is
-  /// written even at 0 and a reader rejects a message that lacks any of them.
+  /// written even at 0. A reader does not check for them: a missing one reads as 0 or null.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CheatMailReq")]
   public class CheatMailReq : global::ProtoBuf.IExtensible

@@ -19,8 +19,8 @@ namespace blame_messages
         private long? _remain_pvp_ticket;
 
         /// <summary>
-        /// Required, so the code is written even when it holds the enum's zero value, and a reply
-        /// without it fails to deserialize.
+        /// Required, so the code is written even when it holds the enum's zero value. A reply
+        /// without it still deserializes, and reads as ERROR_NONE.
         /// </summary>
         [ProtoMember(1, IsRequired = true, Name=@"error_code", DataFormat = DataFormat.TwosComplement)]
         public ErrorCode error_code
