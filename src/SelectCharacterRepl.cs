@@ -227,7 +227,7 @@ namespace blame_messages
     /// DefaultValue(null) together with the null default means protobuf-net only writes the nested
     /// message when an object is assigned.
     /// </summary>
-    [global::ProtoBuf.ProtoMemberAttribute(16, IsRequired = false, Name=@"select_character", DataFormat = global::ProtoBuf.DataFormat.Default), System.ComponentModel.DefaultValue((string)null)]
+    [global::ProtoBuf.ProtoMemberAttribute(16, IsRequired = false, Name=@"select_character", DataFormat = global::ProtoBuf.DataFormat.Default), System.ComponentModel.DefaultValue(null)]
     public CharacterInfo select_character
     {
       get { return _select_character; }
@@ -463,7 +463,7 @@ namespace blame_messages
     /// Same null-means-absent rule as select_character. Code that reads the reply must handle null.
     /// </summary>
     private HotTimeInfo _hottime_info = default(HotTimeInfo);
-    [global::ProtoBuf.ProtoMemberAttribute(30, IsRequired = false, Name=@"hottime_info", DataFormat = global::ProtoBuf.DataFormat.Default), System.ComponentModel.DefaultValue((string)null)]
+    [global::ProtoBuf.ProtoMemberAttribute(30, IsRequired = false, Name=@"hottime_info", DataFormat = global::ProtoBuf.DataFormat.Default), System.ComponentModel.DefaultValue(null)]
     public HotTimeInfo hottime_info
     {
       get { return _hottime_info; }

@@ -42,13 +42,12 @@ namespace blame_messages {
                 return this._shopindex != null;
             }
             set {
-                bool isNonNull = value;
                 // This only acts when the flag would change state. Turning it on for an absent
                 // field stores the getter's fallback, so shopindex becomes present with value 0
                 // and is then written. Turning it off drops the value. Setting it true on a field
                 // that already holds 7 keeps 7.
-                if ((isNonNull == (this._shopindex == null))) {
-                    this._shopindex = isNonNull ? ((long?)(this.shopindex)) : default(long?);
+                if (value == (this._shopindex == null)) {
+                    this._shopindex = value ? this.shopindex : default(long?);
                 }
             }
         }
@@ -58,7 +57,7 @@ namespace blame_messages {
             get {
                 // An absent field reads as 0, the same as a field that was sent as 0. Use
                 // shopindexSpecified to tell them apart.
-                return ((long)(this._shopindex ?? 0));
+                return this._shopindex ?? 0;
             }
             set {
                 // Any assignment, including 0, marks the field present, so it will be written.
@@ -84,11 +83,10 @@ namespace blame_messages {
                 return this._p_cash != null;
             }
             set {
-                bool isNonNull = value;
                 // This follows the shopindex pattern: turning presence on for an unset value sends
                 // an explicit 0.
-                if ((isNonNull == (this._p_cash == null))) {
-                    this._p_cash = isNonNull ? ((long?)(this.p_cash)) : default(long?);
+                if (value == (this._p_cash == null)) {
+                    this._p_cash = value ? this.p_cash : default(long?);
                 }
             }
         }
@@ -98,7 +96,7 @@ namespace blame_messages {
             get {
                 // An absent cash amount reads as 0. Check p_cashSpecified before treating 0 as a
                 // real balance.
-                return ((long)(this._p_cash ?? 0));
+                return this._p_cash ?? 0;
             }
             set {
                 this._p_cash = value;
@@ -115,9 +113,8 @@ namespace blame_messages {
                 return this._p_coin != null;
             }
             set {
-                bool isNonNull = value;
-                if ((isNonNull == (this._p_coin == null))) {
-                    this._p_coin = isNonNull ? ((long?)(this.p_coin)) : default(long?);
+                if (value == (this._p_coin == null)) {
+                    this._p_coin = value ? this.p_coin : default(long?);
                 }
             }
         }
@@ -127,7 +124,7 @@ namespace blame_messages {
             get {
                 // An absent coin amount reads as 0. Check p_coinSpecified to know whether the
                 // server sent one.
-                return ((long)(this._p_coin ?? 0));
+                return this._p_coin ?? 0;
             }
             set {
                 this._p_coin = value;
@@ -161,9 +158,8 @@ namespace blame_messages {
                 return this._p_skillpoint != null;
             }
             set {
-                bool isNonNull = value;
-                if ((isNonNull == (this._p_skillpoint == null))) {
-                    this._p_skillpoint = isNonNull ? ((long?)(this.p_skillpoint)) : default(long?);
+                if (value == (this._p_skillpoint == null)) {
+                    this._p_skillpoint = value ? this.p_skillpoint : default(long?);
                 }
             }
         }
@@ -173,7 +169,7 @@ namespace blame_messages {
             get {
                 // An absent field reads as 0, so a reply that omits it looks like zero skill
                 // points gained.
-                return ((long)(this._p_skillpoint ?? 0));
+                return this._p_skillpoint ?? 0;
             }
             set {
                 this._p_skillpoint = value;
@@ -190,9 +186,8 @@ namespace blame_messages {
                 return this._p_petcode != null;
             }
             set {
-                bool isNonNull = value;
-                if ((isNonNull == (this._p_petcode == null))) {
-                    this._p_petcode = isNonNull ? ((long?)(this.p_petcode)) : default(long?);
+                if (value == (this._p_petcode == null)) {
+                    this._p_petcode = value ? this.p_petcode : default(long?);
                 }
             }
         }
@@ -201,7 +196,7 @@ namespace blame_messages {
         public long p_petcode {
             get {
                 // Absent reads as 0. Rely on p_petcodeSpecified rather than on 0 to mean no pet.
-                return ((long)(this._p_petcode ?? 0));
+                return this._p_petcode ?? 0;
             }
             set {
                 this._p_petcode = value;
@@ -218,9 +213,8 @@ namespace blame_messages {
                 return this._is_receipt_validate != null;
             }
             set {
-                bool isNonNull = value;
-                if ((isNonNull == (this._is_receipt_validate == null))) {
-                    this._is_receipt_validate = isNonNull ? ((bool?)(this.is_receipt_validate)) : default(bool?);
+                if (value == (this._is_receipt_validate == null)) {
+                    this._is_receipt_validate = value ? this.is_receipt_validate : default(bool?);
                 }
             }
         }
@@ -230,7 +224,7 @@ namespace blame_messages {
             get {
                 // Absent reads as false, the same as an explicit false.
                 // is_receipt_validateSpecified separates the two.
-                return ((bool)(this._is_receipt_validate ?? false));
+                return this._is_receipt_validate ?? false;
             }
             set {
                 this._is_receipt_validate = value;
@@ -247,9 +241,8 @@ namespace blame_messages {
                 return this._total_remain_cash != null;
             }
             set {
-                bool isNonNull = value;
-                if ((isNonNull == (this._total_remain_cash == null))) {
-                    this._total_remain_cash = isNonNull ? ((long?)(this.total_remain_cash)) : default(long?);
+                if (value == (this._total_remain_cash == null)) {
+                    this._total_remain_cash = value ? this.total_remain_cash : default(long?);
                 }
             }
         }
@@ -259,7 +252,7 @@ namespace blame_messages {
             get {
                 // Absent reads as 0. A reply without this field is not a zero balance unless
                 // total_remain_cashSpecified is true.
-                return ((long)(this._total_remain_cash ?? 0));
+                return this._total_remain_cash ?? 0;
             }
             set {
                 this._total_remain_cash = value;
@@ -276,9 +269,8 @@ namespace blame_messages {
                 return this._total_remain_coin != null;
             }
             set {
-                bool isNonNull = value;
-                if ((isNonNull == (this._total_remain_coin == null))) {
-                    this._total_remain_coin = isNonNull ? ((long?)(this.total_remain_coin)) : default(long?);
+                if (value == (this._total_remain_coin == null)) {
+                    this._total_remain_coin = value ? this.total_remain_coin : default(long?);
                 }
             }
         }
@@ -287,7 +279,7 @@ namespace blame_messages {
         public long total_remain_coin {
             get {
                 // This follows the same rule as total_remain_cash: absent reads as 0.
-                return ((long)(this._total_remain_coin ?? 0));
+                return this._total_remain_coin ?? 0;
             }
             set {
                 this._total_remain_coin = value;
@@ -316,9 +308,8 @@ namespace blame_messages {
                 return this._purchase_time != null;
             }
             set {
-                bool isNonNull = value;
-                if ((isNonNull == (this._purchase_time == null))) {
-                    this._purchase_time = isNonNull ? ((long?)(this.purchase_time)) : default(long?);
+                if (value == (this._purchase_time == null)) {
+                    this._purchase_time = value ? this.purchase_time : default(long?);
                 }
             }
         }
@@ -328,7 +319,7 @@ namespace blame_messages {
             get {
                 // Absent reads as 0. Whatever unit the value uses, 0 here may only mean it was not
                 // sent.
-                return ((long)(this._purchase_time ?? 0));
+                return this._purchase_time ?? 0;
             }
             set {
                 this._purchase_time = value;
@@ -345,9 +336,8 @@ namespace blame_messages {
                 return this._max_coin != null;
             }
             set {
-                bool isNonNull = value;
-                if ((isNonNull == (this._max_coin == null))) {
-                    this._max_coin = isNonNull ? ((long?)(this.max_coin)) : default(long?);
+                if (value == (this._max_coin == null)) {
+                    this._max_coin = value ? this.max_coin : default(long?);
                 }
             }
         }
@@ -357,7 +347,7 @@ namespace blame_messages {
             get {
                 // Absent reads as 0, so a missing value looks like a limit of 0 unless
                 // max_coinSpecified is checked.
-                return ((long)(this._max_coin ?? 0));
+                return this._max_coin ?? 0;
             }
             set {
                 this._max_coin = value;
@@ -386,9 +376,8 @@ namespace blame_messages {
                 return this._mailbox_tap_new_0 != null;
             }
             set {
-                bool isNonNull = value;
-                if ((isNonNull == (this._mailbox_tap_new_0 == null))) {
-                    this._mailbox_tap_new_0 = isNonNull ? ((bool?)(this.mailbox_tap_new_0)) : default(bool?);
+                if (value == (this._mailbox_tap_new_0 == null)) {
+                    this._mailbox_tap_new_0 = value ? this.mailbox_tap_new_0 : default(bool?);
                 }
             }
         }
@@ -402,7 +391,7 @@ namespace blame_messages {
             get {
                 // Absent reads as false. mailbox_tap_new_0Specified tells an omitted flag from a
                 // sent false.
-                return ((bool)(this._mailbox_tap_new_0 ?? false));
+                return this._mailbox_tap_new_0 ?? false;
             }
             set {
                 this._mailbox_tap_new_0 = value;
@@ -419,9 +408,8 @@ namespace blame_messages {
                 return this._mailbox_tap_new_1 != null;
             }
             set {
-                bool isNonNull = value;
-                if ((isNonNull == (this._mailbox_tap_new_1 == null))) {
-                    this._mailbox_tap_new_1 = isNonNull ? ((bool?)(this.mailbox_tap_new_1)) : default(bool?);
+                if (value == (this._mailbox_tap_new_1 == null)) {
+                    this._mailbox_tap_new_1 = value ? this.mailbox_tap_new_1 : default(bool?);
                 }
             }
         }
@@ -429,7 +417,7 @@ namespace blame_messages {
         [global::ProtoBuf.ProtoMember(16, IsRequired=false, Name=@"mailbox_tap_new_1", DataFormat=global::ProtoBuf.DataFormat.Default)]
         public bool mailbox_tap_new_1 {
             get {
-                return ((bool)(this._mailbox_tap_new_1 ?? false));
+                return this._mailbox_tap_new_1 ?? false;
             }
             set {
                 this._mailbox_tap_new_1 = value;
@@ -446,9 +434,8 @@ namespace blame_messages {
                 return this._mailbox_tap_new_2 != null;
             }
             set {
-                bool isNonNull = value;
-                if ((isNonNull == (this._mailbox_tap_new_2 == null))) {
-                    this._mailbox_tap_new_2 = isNonNull ? ((bool?)(this.mailbox_tap_new_2)) : default(bool?);
+                if (value == (this._mailbox_tap_new_2 == null)) {
+                    this._mailbox_tap_new_2 = value ? this.mailbox_tap_new_2 : default(bool?);
                 }
             }
         }
@@ -456,7 +443,7 @@ namespace blame_messages {
         [global::ProtoBuf.ProtoMember(17, IsRequired=false, Name=@"mailbox_tap_new_2", DataFormat=global::ProtoBuf.DataFormat.Default)]
         public bool mailbox_tap_new_2 {
             get {
-                return ((bool)(this._mailbox_tap_new_2 ?? false));
+                return this._mailbox_tap_new_2 ?? false;
             }
             set {
                 this._mailbox_tap_new_2 = value;
@@ -473,9 +460,8 @@ namespace blame_messages {
                 return this._total_skillpoint != null;
             }
             set {
-                bool isNonNull = value;
-                if ((isNonNull == (this._total_skillpoint == null))) {
-                    this._total_skillpoint = isNonNull ? ((long?)(this.total_skillpoint)) : default(long?);
+                if (value == (this._total_skillpoint == null)) {
+                    this._total_skillpoint = value ? this.total_skillpoint : default(long?);
                 }
             }
         }
@@ -485,7 +471,7 @@ namespace blame_messages {
             get {
                 // Absent reads as 0. Unlike p_skillpoint, this is a separate field number, and
                 // either can be sent without the other.
-                return ((long)(this._total_skillpoint ?? 0));
+                return this._total_skillpoint ?? 0;
             }
             set {
                 this._total_skillpoint = value;
@@ -502,9 +488,8 @@ namespace blame_messages {
                 return this._immortality_stone != null;
             }
             set {
-                bool isNonNull = value;
-                if ((isNonNull == (this._immortality_stone == null))) {
-                    this._immortality_stone = isNonNull ? ((long?)(this.immortality_stone)) : default(long?);
+                if (value == (this._immortality_stone == null)) {
+                    this._immortality_stone = value ? this.immortality_stone : default(long?);
                 }
             }
         }
@@ -513,7 +498,7 @@ namespace blame_messages {
         public long immortality_stone {
             get {
                 // Absent reads as 0. Check immortality_stoneSpecified before using 0 as a count.
-                return ((long)(this._immortality_stone ?? 0));
+                return this._immortality_stone ?? 0;
             }
             set {
                 this._immortality_stone = value;
@@ -668,11 +653,10 @@ namespace blame_messages {
                 return this._add_gold != null;
             }
             set {
-                bool isNonNull = value;
-                if ((isNonNull == (this._add_gold == null))) {
+                if (value == (this._add_gold == null)) {
                     // Turning presence on for an unset field stores 0.0 and sends it, and turning
                     // it off clears any value.
-                    this._add_gold = isNonNull ? ((double?)(this.add_gold)) : default(double?);
+                    this._add_gold = value ? this.add_gold : default(double?);
                 }
             }
         }
@@ -682,7 +666,7 @@ namespace blame_messages {
             get {
                 // An absent add_gold reads as 0.0, which callers cannot tell from a sent 0.0
                 // without add_goldSpecified.
-                return ((double)(this._add_gold ?? 0));
+                return this._add_gold ?? 0;
             }
             set {
                 this._add_gold = value;
@@ -715,9 +699,8 @@ namespace blame_messages {
                 return this._total_coin != null;
             }
             set {
-                bool isNonNull = value;
-                if ((isNonNull == (this._total_coin == null))) {
-                    this._total_coin = isNonNull ? ((double?)(this.total_coin)) : default(double?);
+                if (value == (this._total_coin == null)) {
+                    this._total_coin = value ? this.total_coin : default(double?);
                 }
             }
         }
@@ -726,7 +709,7 @@ namespace blame_messages {
         public double total_coin {
             get {
                 // Absent reads as 0.0.
-                return ((double)(this._total_coin ?? 0));
+                return this._total_coin ?? 0;
             }
             set {
                 this._total_coin = value;
@@ -759,9 +742,8 @@ namespace blame_messages {
                 return this._total_cash != null;
             }
             set {
-                bool isNonNull = value;
-                if ((isNonNull == (this._total_cash == null))) {
-                    this._total_cash = isNonNull ? ((double?)(this.total_cash)) : default(double?);
+                if (value == (this._total_cash == null)) {
+                    this._total_cash = value ? this.total_cash : default(double?);
                 }
             }
         }
@@ -771,7 +753,7 @@ namespace blame_messages {
             get {
                 // Absent reads as 0.0, so a missing total looks like a zero balance unless
                 // total_cashSpecified is checked.
-                return ((double)(this._total_cash ?? 0));
+                return this._total_cash ?? 0;
             }
             set {
                 this._total_cash = value;
